@@ -1,0 +1,276 @@
+/*
+ * Keeps a tray icon with a context menu, hosted by a hidden, minimized form that owns the message
+ * loop. The constructor reads the service name and runs the designer layout. It then calls
+ * CreateNotifyicon, which assigns a new container and a notify icon carrying the menu, and starts
+ * a background loop. Every five seconds that loop enables either the stop or the start item to
+ * match the service state. The start and stop items act on the Windows service through
+ * ServiceController. The info item opens the shared About dialog, and the exit item ends the
+ * message loop.
+ */
+using System.ServiceProcess;
+using Evdetor.OpcDAUABridge.Domain.Helpers;
+using Evdetor.OpcDAUABridge.SysTrayApplication;
+
+namespace Evdetor.OpcDaUaBridge.SysTrayApplication;
+
+public class SysTrayIcon : Form
+{
+    /// <summary>
+    /// Item 1 exits, 2 opens About, 3 is the separator, 4 stops the service and 5 starts it.
+    /// </summary>
+    private ContextMenuStrip _contextMenu1;
+    private ToolStripMenuItem _menuItem1;
+    private ToolStripMenuItem _menuItem2;
+    private ToolStripSeparator _menuItem3;
+    private ToolStripMenuItem _menuItem4;
+    private ToolStripMenuItem _menuItem5;
+
+    private CancellationTokenSource _tokenSource;
+    /// <summary>
+    /// Read once at construction; every service lookup matches this name exactly.
+    /// </summary>
+    private readonly string _serviceName;
+
+    private System.ComponentModel.IContainer components;
+    private NotifyIcon notifyIcon1;
+
+    public SysTrayIcon()
+    {
+        _serviceName = DaUaBridgeConfig.GetServiceName();
+        InitializeComponent();
+        CreateNotifyicon();
+        // Runs the status loop on the thread pool, so the constructor returns and Application.Run
+        // can start.
+        _ = Task.Run(StartCheckRunningStatus);
+    }
+
+    /// <summary>
+    /// Finds the service by name on each pass. If it is running, Stop is enabled and Start
+    /// disabled; any other state does the reverse. If the service isn't installed, both items keep
+    /// their current state and a console line is written.
+    /// </summary>
+    private async Task StartCheckRunningStatus()
+    {
+        _tokenSource = new();
+        try
+        {
+            while(!_tokenSource.IsCancellationRequested)
+            {
+
+                var service = ServiceController.GetServices().ToList().Find(s => s.ServiceName == _serviceName);
+                if(service is null)
+                {
+                    Console.WriteLine("DaUa Bridge Service is not installed..");
+                }
+                else if(service.Status == ServiceControllerStatus.Running)
+                {
+                    _menuItem4.Enabled = true;
+                    _menuItem5.Enabled = false;
+                }
+                else
+                {
+                    _menuItem4.Enabled = false;
+                    _menuItem5.Enabled = true;
+                }
+
+                // The delay takes no token, so a cancel is seen only at the next loop check.
+                await Task.Delay(TimeSpan.FromSeconds(5));
+            }
+        }
+        catch(TaskCanceledException)
+        {
+            return;
+        }
+        finally
+        {
+            _tokenSource.Dispose();
+        }
+    }
+
+    /// <summary>
+    /// This method adds a notifyicon to the tray
+    /// It also contructs a context menu and add it to this notify icon
+    /// </summary>
+    private void CreateNotifyicon()
+    {
+        // The notify icon is added to this container, so Dispose releases it with the form.
+        components = new System.ComponentModel.Container();
+
+        _menuItem1 = new ToolStripMenuItem //Exit the tray application
+        {
+            ImageIndex = 0,
+            Text = SysTrayConstants.ExitTrayApp
+        };
+        _menuItem1.Click += MenuItem1_Click;
+
+        _menuItem2 = new ToolStripMenuItem //Status/Info Cert
+        {
+            ImageIndex = 1,
+            Text = SysTrayConstants.OPCUAConnector
+
+        };
+        _menuItem2.Click += MenuItem2_Click;
+
+        _menuItem3 = new ToolStripSeparator();
+
+        _menuItem4 = new ToolStripMenuItem
+        {
+            ImageIndex = 4,
+            Text = SysTrayConstants.StopUAConnector
+        };
+        _menuItem4.Click += MenuItem4_Click;
+
+        _menuItem5 = new ToolStripMenuItem
+        {
+            ImageIndex = 3,
+            Text = SysTrayConstants.StartUAConnector
+        };
+        _menuItem5.Click += MenuItem5_Click;
+
+        //setup the context menu
+        _contextMenu1 = new ContextMenuStrip();
+        // The order of these calls gives the menu as start, stop, separator, about, exit.
+        _contextMenu1.Items.AddRange(new ToolStripMenuItem[] { _menuItem5, _menuItem4 });
+        _contextMenu1.Items.Add(_menuItem3);
+        _contextMenu1.Items.AddRange(new ToolStripMenuItem[] { _menuItem2, _menuItem1 });
+
+        //item for the notify icon
+        notifyIcon1 = new NotifyIcon(components)
+        {
+            Icon = new Icon("Icon.ico"),
+            ContextMenuStrip = _contextMenu1,
+            Text = SysTrayConstants.NotifyIconTooltip,
+            Visible = true //lets be sure to show the icon in the systray
+        };
+    }
+
+    /// <summary>
+    /// Shuts down the sample tray application
+    /// </summary>
+    private void MenuItem1_Click(object? sender, EventArgs e)
+    {
+        // Ends the message loop, so Application.Run in Main returns and the using there disposes
+        // this form and its notify icon.
+        Application.Exit();
+    }
+
+    //Opens if About box is not already open
+    private void MenuItem2_Click(object? sender, EventArgs e)
+    {
+        // Instance stays null until Instances builds the form and is reset in About.OnClosed, so a
+        // click while the dialog is open does nothing; ShowDialog blocks until the window closes.
+        if(About.Instance is null)
+        {
+            About.Instances.ShowDialog();
+        }
+
+    }
+
+    //press this to stop the 'windows service'
+    private void MenuItem4_Click(object? sender, EventArgs e)
+    {
+        //check if the service is installed
+        try
+        {
+            // First throws when no service matches, and the catch below shows that exception in a
+            // message box.
+            var service = ServiceController.GetServices().First(s => s.ServiceName == _serviceName);
+            if(service is null)
+            {
+                MessageBox.Show("Can't stop " + SysTrayConstants.OPCUAConnector + "!", "Error");
+            }
+            else
+            {
+                var serviceController = new ServiceController(_serviceName);
+                // No stop request is sent while the service is already stopped or stopping.
+                if(serviceController.Status != ServiceControllerStatus.StopPending && serviceController.Status != ServiceControllerStatus.Stopped)
+                {
+                    // Stop returns without waiting for the service to stop; the menu changes on
+                    // the next five-second poll.
+                    service.Stop();
+                }
+
+                serviceController.Dispose();
+            }
+        }
+        catch(Exception ex)
+        {
+            MessageBox.Show(ex.ToString());
+        }
+    }
+
+    //press this to start the 'windows service'
+    private void MenuItem5_Click(object? sender, EventArgs e)
+    {
+        //check if the service is installed
+        try
+        {
+            var service = ServiceController.GetServices().First(s => s.ServiceName == _serviceName);
+            if(service is null)
+            {
+                MessageBox.Show("Can't start " + SysTrayConstants.OPCUAConnector + "!", "Error");
+            }
+            else
+            {
+                var serviceController = new ServiceController(_serviceName);
+                // No start request is sent while the service is already running or starting.
+                if(serviceController.Status != ServiceControllerStatus.StartPending && serviceController.Status != ServiceControllerStatus.Running)
+                {
+                    // Start returns without waiting for Running; the status loop later swaps the
+                    // enabled items.
+                    service.Start();
+                }
+
+                serviceController.Dispose();
+            }
+        }
+        catch(Exception ex)
+        {
+            MessageBox.Show(ex.ToString());
+        }
+
+    }
+
+    /// <summary>
+    /// Clean up any resources being used.
+    /// </summary>
+    protected override void Dispose(bool disposing)
+    {
+        // Releases the container, and with it the notify icon, only on explicit disposal.
+        if(disposing && (components is not null))
+        {
+            components.Dispose();
+        }
+
+        base.Dispose(disposing);
+    }
+
+    /// <summary>
+    /// Required method for Designer support - do not modify
+    /// the contents of this method with the code editor.
+    /// </summary>
+    private void InitializeComponent()
+    {
+        components = new System.ComponentModel.Container();
+        notifyIcon1 = new NotifyIcon(components);
+        SuspendLayout();
+
+        // 
+        // notifyIcon1
+        // 
+        notifyIcon1.Text = "notifyIcon1";
+        notifyIcon1.Visible = true;
+              
+        // 
+        // SysTrayIcon
+        // 
+        AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+        AutoScaleMode = AutoScaleMode.Font;
+        ClientSize = new System.Drawing.Size(800, 450);
+        Name = "SysTrayIcon";
+        ShowInTaskbar = false;
+        Text = "SysTrayIcon";
+        WindowState = FormWindowState.Minimized;
+        ResumeLayout(false);
+    }
+}

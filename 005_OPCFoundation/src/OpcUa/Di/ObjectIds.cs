@@ -1,0 +1,91 @@
+using System.CodeDom.Compiler;
+using UnifiedAutomation.UaBase;
+
+namespace OpcUa.Di
+{
+    [GeneratedCode("UaModeler", "1.6.8")]
+    public static class ObjectIds
+    {
+        public static readonly ExpandedNodeId IDeviceHealthType_DeviceHealthAlarms = new ExpandedNodeId(15053, "http://opcfoundation.org/UA/DI/");
+        public static readonly ExpandedNodeId ISupportInfoType_DeviceTypeImage = new ExpandedNodeId(15055, "http://opcfoundation.org/UA/DI/");
+        public static readonly ExpandedNodeId ISupportInfoType_Documentation = new ExpandedNodeId(15057, "http://opcfoundation.org/UA/DI/");
+        public static readonly ExpandedNodeId ISupportInfoType_DocumentationFiles = new ExpandedNodeId(27, "http://opcfoundation.org/UA/DI/");
+        public static readonly ExpandedNodeId ISupportInfoType_DocumentationFiles_DocumentFileId = new ExpandedNodeId(28, "http://opcfoundation.org/UA/DI/");
+        public static readonly ExpandedNodeId ISupportInfoType_ImageSet = new ExpandedNodeId(15061, "http://opcfoundation.org/UA/DI/");
+        public static readonly ExpandedNodeId ISupportInfoType_ProtocolSupport = new ExpandedNodeId(15059, "http://opcfoundation.org/UA/DI/");
+        public static readonly ExpandedNodeId ConfigurableObjectType_ObjectIdentifier = new ExpandedNodeId(6026, "http://opcfoundation.org/UA/DI/");
+        public static readonly ExpandedNodeId ConfigurableObjectType_SupportedTypes = new ExpandedNodeId(5004, "http://opcfoundation.org/UA/DI/");
+        public static readonly ExpandedNodeId FunctionalGroupType_GroupIdentifier = new ExpandedNodeId(6027, "http://opcfoundation.org/UA/DI/");
+        public static readonly ExpandedNodeId NetworkType_CPIdentifier = new ExpandedNodeId(6248, "http://opcfoundation.org/UA/DI/");
+        public static readonly ExpandedNodeId ConnectionPointType_NetworkIdentifier = new ExpandedNodeId(6599, "http://opcfoundation.org/UA/DI/");
+        public static readonly ExpandedNodeId NetworkType_ProfileIdentifier = new ExpandedNodeId(6596, "http://opcfoundation.org/UA/DI/");
+        public static readonly ExpandedNodeId NetworkType_Lock = new ExpandedNodeId(6294, "http://opcfoundation.org/UA/DI/");
+        public static readonly ExpandedNodeId ConnectionPointType_ProfileIdentifier = new ExpandedNodeId(6499, "http://opcfoundation.org/UA/DI/");
+        public static readonly ExpandedNodeId ConnectionPointType_NetworkAddress = new ExpandedNodeId(6354, "http://opcfoundation.org/UA/DI/");
+        public static readonly ExpandedNodeId NetworkType_CPIdentifier_NetworkAddress = new ExpandedNodeId(6292, "http://opcfoundation.org/UA/DI/");
+        public static readonly ExpandedNodeId FileSystemLoadingType_FileSystem = new ExpandedNodeId(194, "http://opcfoundation.org/UA/DI/");
+        public static readonly ExpandedNodeId CachedLoadingType_FallbackVersion = new ExpandedNodeId(188, "http://opcfoundation.org/UA/DI/");
+        public static readonly ExpandedNodeId CachedLoadingType_PendingVersion = new ExpandedNodeId(187, "http://opcfoundation.org/UA/DI/");
+        public static readonly ExpandedNodeId PackageLoadingType_CurrentVersion = new ExpandedNodeId(139, "http://opcfoundation.org/UA/DI/");
+        public static readonly ExpandedNodeId PackageLoadingType_FileTransfer = new ExpandedNodeId(140, "http://opcfoundation.org/UA/DI/");
+        public static readonly ExpandedNodeId SoftwareUpdateType_Confirmation = new ExpandedNodeId(98, "http://opcfoundation.org/UA/DI/");
+        public static readonly ExpandedNodeId ConfirmationStateMachineType_NotWaitingForConfirm = new ExpandedNodeId(323, "http://opcfoundation.org/UA/DI/");
+        public static readonly ExpandedNodeId ConfirmationStateMachineType_NotWaitingForConfirmToWaitingForConfirm = new ExpandedNodeId(327, "http://opcfoundation.org/UA/DI/");
+        public static readonly ExpandedNodeId ConfirmationStateMachineType_WaitingForConfirm = new ExpandedNodeId(325, "http://opcfoundation.org/UA/DI/");
+        public static readonly ExpandedNodeId ConfirmationStateMachineType_WaitingForConfirmToNotWaitingForConfirm = new ExpandedNodeId(329, "http://opcfoundation.org/UA/DI/");
+        public static readonly ExpandedNodeId SoftwareUpdateType_Installation = new ExpandedNodeId(40, "http://opcfoundation.org/UA/DI/");
+        public static readonly ExpandedNodeId InstallationStateMachineType_Error = new ExpandedNodeId(275, "http://opcfoundation.org/UA/DI/");
+        public static readonly ExpandedNodeId InstallationStateMachineType_ErrorToIdle = new ExpandedNodeId(283, "http://opcfoundation.org/UA/DI/");
+        public static readonly ExpandedNodeId InstallationStateMachineType_Idle = new ExpandedNodeId(271, "http://opcfoundation.org/UA/DI/");
+        public static readonly ExpandedNodeId InstallationStateMachineType_IdleToInstalling = new ExpandedNodeId(277, "http://opcfoundation.org/UA/DI/");
+        public static readonly ExpandedNodeId InstallationStateMachineType_Installing = new ExpandedNodeId(273, "http://opcfoundation.org/UA/DI/");
+        public static readonly ExpandedNodeId InstallationStateMachineType_InstallingToError = new ExpandedNodeId(281, "http://opcfoundation.org/UA/DI/");
+        public static readonly ExpandedNodeId InstallationStateMachineType_InstallingToIdle = new ExpandedNodeId(279, "http://opcfoundation.org/UA/DI/");
+        public static readonly ExpandedNodeId SoftwareUpdateType_Loading = new ExpandedNodeId(2, "http://opcfoundation.org/UA/DI/");
+        public static readonly ExpandedNodeId SoftwareUpdateType_Parameters = new ExpandedNodeId(122, "http://opcfoundation.org/UA/DI/");
+        public static readonly ExpandedNodeId SoftwareUpdateType_PowerCycle = new ExpandedNodeId(76, "http://opcfoundation.org/UA/DI/");
+        public static readonly ExpandedNodeId PowerCycleStateMachineType_NotWaitingForPowerCycle = new ExpandedNodeId(299, "http://opcfoundation.org/UA/DI/");
+        public static readonly ExpandedNodeId PowerCycleStateMachineType_NotWaitingForPowerCycleToWaitingForPowerCycle = new ExpandedNodeId(303, "http://opcfoundation.org/UA/DI/");
+        public static readonly ExpandedNodeId PowerCycleStateMachineType_WaitingForPowerCycle = new ExpandedNodeId(301, "http://opcfoundation.org/UA/DI/");
+        public static readonly ExpandedNodeId PowerCycleStateMachineType_WaitingForPowerCycleToNotWaitingForPowerCycle = new ExpandedNodeId(305, "http://opcfoundation.org/UA/DI/");
+        public static readonly ExpandedNodeId SoftwareUpdateType_PrepareForUpdate = new ExpandedNodeId(4, "http://opcfoundation.org/UA/DI/");
+        public static readonly ExpandedNodeId PrepareForUpdateStateMachineType_Idle = new ExpandedNodeId(231, "http://opcfoundation.org/UA/DI/");
+        public static readonly ExpandedNodeId PrepareForUpdateStateMachineType_IdleToPreparing = new ExpandedNodeId(239, "http://opcfoundation.org/UA/DI/");
+        public static readonly ExpandedNodeId PrepareForUpdateStateMachineType_Preparing = new ExpandedNodeId(233, "http://opcfoundation.org/UA/DI/");
+        public static readonly ExpandedNodeId PrepareForUpdateStateMachineType_PreparedForUpdate = new ExpandedNodeId(235, "http://opcfoundation.org/UA/DI/");
+        public static readonly ExpandedNodeId PrepareForUpdateStateMachineType_PreparedForUpdateToResuming = new ExpandedNodeId(245, "http://opcfoundation.org/UA/DI/");
+        public static readonly ExpandedNodeId PrepareForUpdateStateMachineType_Resuming = new ExpandedNodeId(237, "http://opcfoundation.org/UA/DI/");
+        public static readonly ExpandedNodeId PrepareForUpdateStateMachineType_PreparingToIdle = new ExpandedNodeId(241, "http://opcfoundation.org/UA/DI/");
+        public static readonly ExpandedNodeId PrepareForUpdateStateMachineType_PreparingToPreparedForUpdate = new ExpandedNodeId(243, "http://opcfoundation.org/UA/DI/");
+        public static readonly ExpandedNodeId PrepareForUpdateStateMachineType_ResumingToIdle = new ExpandedNodeId(247, "http://opcfoundation.org/UA/DI/");
+        public static readonly ExpandedNodeId TopologyElementType_GroupIdentifier = new ExpandedNodeId(6567, "http://opcfoundation.org/UA/DI/");
+        public static readonly ExpandedNodeId DeviceType_CPIdentifier = new ExpandedNodeId(6571, "http://opcfoundation.org/UA/DI/");
+        public static readonly ExpandedNodeId DeviceType_CPIdentifier_NetworkAddress = new ExpandedNodeId(6592, "http://opcfoundation.org/UA/DI/");
+        public static readonly ExpandedNodeId DeviceType_DeviceHealthAlarms = new ExpandedNodeId(15105, "http://opcfoundation.org/UA/DI/");
+        public static readonly ExpandedNodeId DeviceType_DeviceTypeImage = new ExpandedNodeId(6209, "http://opcfoundation.org/UA/DI/");
+        public static readonly ExpandedNodeId DeviceType_Documentation = new ExpandedNodeId(6211, "http://opcfoundation.org/UA/DI/");
+        public static readonly ExpandedNodeId DeviceType_ImageSet = new ExpandedNodeId(6215, "http://opcfoundation.org/UA/DI/");
+        public static readonly ExpandedNodeId DeviceType_ProtocolSupport = new ExpandedNodeId(6213, "http://opcfoundation.org/UA/DI/");
+        public static readonly ExpandedNodeId TopologyElementType_Identification = new ExpandedNodeId(6014, "http://opcfoundation.org/UA/DI/");
+        public static readonly ExpandedNodeId TopologyElementType_Lock = new ExpandedNodeId(6161, "http://opcfoundation.org/UA/DI/");
+        public static readonly ExpandedNodeId TopologyElementType_MethodSet = new ExpandedNodeId(5003, "http://opcfoundation.org/UA/DI/");
+        public static readonly ExpandedNodeId TopologyElementType_ParameterSet = new ExpandedNodeId(5002, "http://opcfoundation.org/UA/DI/");
+        public static readonly ExpandedNodeId FetchResultDataType_Encoding_DefaultBinary = new ExpandedNodeId(6551, "http://opcfoundation.org/UA/DI/");
+        public static readonly ExpandedNodeId FetchResultDataType_Encoding_DefaultJson = new ExpandedNodeId(15909, "http://opcfoundation.org/UA/DI/");
+        public static readonly ExpandedNodeId FetchResultDataType_Encoding_DefaultXml = new ExpandedNodeId(6535, "http://opcfoundation.org/UA/DI/");
+        public static readonly ExpandedNodeId TransferResultDataDataType_Encoding_DefaultBinary = new ExpandedNodeId(15892, "http://opcfoundation.org/UA/DI/");
+        public static readonly ExpandedNodeId TransferResultDataDataType_Encoding_DefaultJson = new ExpandedNodeId(15911, "http://opcfoundation.org/UA/DI/");
+        public static readonly ExpandedNodeId TransferResultDataDataType_Encoding_DefaultXml = new ExpandedNodeId(15901, "http://opcfoundation.org/UA/DI/");
+        public static readonly ExpandedNodeId TransferResultErrorDataType_Encoding_DefaultBinary = new ExpandedNodeId(15891, "http://opcfoundation.org/UA/DI/");
+        public static readonly ExpandedNodeId TransferResultErrorDataType_Encoding_DefaultJson = new ExpandedNodeId(15910, "http://opcfoundation.org/UA/DI/");
+        public static readonly ExpandedNodeId TransferResultErrorDataType_Encoding_DefaultXml = new ExpandedNodeId(15900, "http://opcfoundation.org/UA/DI/");
+        public static readonly ExpandedNodeId ParameterResultDataType_Encoding_DefaultBinary = new ExpandedNodeId(6554, "http://opcfoundation.org/UA/DI/");
+        public static readonly ExpandedNodeId ParameterResultDataType_Encoding_DefaultJson = new ExpandedNodeId(15912, "http://opcfoundation.org/UA/DI/");
+        public static readonly ExpandedNodeId ParameterResultDataType_Encoding_DefaultXml = new ExpandedNodeId(6538, "http://opcfoundation.org/UA/DI/");
+        public static readonly ExpandedNodeId DeviceSet = new ExpandedNodeId(5001, "http://opcfoundation.org/UA/DI/");
+        public static readonly ExpandedNodeId DeviceSet_DeviceFeatures = new ExpandedNodeId(15034, "http://opcfoundation.org/UA/DI/");
+        public static readonly ExpandedNodeId DeviceTopology = new ExpandedNodeId(6094, "http://opcfoundation.org/UA/DI/");
+        public static readonly ExpandedNodeId NetworkSet = new ExpandedNodeId(6078, "http://opcfoundation.org/UA/DI/");
+        public static readonly ExpandedNodeId Namespaces_OPCUADINamespaceMetadata = new ExpandedNodeId(15001, "http://opcfoundation.org/UA/DI/");
+    }
+}
