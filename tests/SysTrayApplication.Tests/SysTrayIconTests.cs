@@ -1,0 +1,31 @@
+using System.Reflection;
+using System.ServiceProcess;
+using Evdetor.OpcDaUaBridge.SysTrayApplication;
+
+namespace SysTrayApplication.Tests;
+
+public class SysTrayIconTests
+{
+    private static ToolStripMenuItem MenuItem(SysTrayIcon tray, string field) =>
+        (ToolStripMenuItem)typeof(SysTrayIcon).GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(tray);
+
+    [Fact]
+    public void StartAndStopActOnTheServiceAndTheStatusLoopFollows()
+    {
+        using var registry = new TrayRegistry(new() { ["ServiceName"] = TrayRegistry.ServiceName });
+        Environment.CurrentDirectory = AppContext.BaseDirectory;
+        using var tray = new SysTrayIcon();
+        var stop = MenuItem(tray, "_menuItem4");
+        var start = MenuItem(tray, "_menuItem5");
+        using var service = new ServiceController(TrayRegistry.ServiceName);
+
+        Assert.True(TrayRegistry.WaitFor(() => start.Enabled && !stop.Enabled));
+        start.PerformClick();
+        Assert.Equal(ServiceControllerStatus.Running, service.Status);
+        Assert.True(TrayRegistry.WaitFor(() => stop.Enabled && !start.Enabled));
+
+        stop.PerformClick();
+        Assert.Equal(ServiceControllerStatus.Stopped, service.Status);
+        Assert.True(TrayRegistry.WaitFor(() => start.Enabled && !stop.Enabled));
+    }
+}
