@@ -74,6 +74,7 @@ public class ConfigurationPageTests : IDisposable
             ("ServerCertificateFile", "server.pfx"), ("ServerKeyFile", "server.key"),
             ("ClientCertificateFile", "root.crt"), ("ClientKeyFile", "root.crl"));
         await SaveAsync("1", 2, 1, ("ClientCertificateFile", "second.der"));
+        await SaveAsync("1", 2, 1, ("ClientCertificateFile", "root.crt"));
 
         Assert.Equal("{\"success\":true}", await response.Content.ReadAsStringAsync());
         var certificates = Path.Combine(_factory.Folder, "Certificates");
@@ -86,6 +87,7 @@ public class ConfigurationPageTests : IDisposable
         var upload = await _client.GetStringAsync("/Home/LoadClientCertificateUploadPage");
         Assert.Contains("<li>\r\n                            root.crt<br />", upload);
         Assert.Contains("<li>\r\n                            second.der<br />", upload);
+        Assert.Equal(2, upload.Split("<li>").Length - 1);
         Assert.Contains("var file = \"server.pfx\";", upload);
         Assert.Contains("server.pfx<br />", await _client.GetStringAsync("/Home/LoadTrustModeConfigDetailsPage?certificateType=2"));
     }

@@ -63,7 +63,8 @@ public class HomeController(
                 certificate.UploadedServerCertificateName = serverCertificateName;
             }
 
-            if(clientCertificateName is not null)
+            // A file saved again under the same name replaces the kept one, so it is listed once.
+            if(clientCertificateName is not null && !certificate.UploadedClientCertificatesNames.Contains(clientCertificateName))
             {
                 certificate.UploadedClientCertificatesNames.Add(clientCertificateName);
             }
