@@ -28,4 +28,35 @@ public class SysTrayIconTests
         Assert.Equal(ServiceControllerStatus.Stopped, service.Status);
         Assert.True(TrayRegistry.WaitFor(() => start.Enabled && !stop.Enabled));
     }
+
+    [Fact]
+    public void ExitEndsTheMessageLoopAndDisposingReleasesTheIcon()
+    {
+        Environment.CurrentDirectory = AppContext.BaseDirectory;
+        var tray = new SysTrayIcon();
+        var iconReleased = false;
+        ((NotifyIcon)typeof(SysTrayIcon).GetField("notifyIcon1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(tray)).Disposed += (_, _) => iconReleased = true;
+        var timedOut = false;
+        using var exit = new System.Windows.Forms.Timer { Interval = 500 };
+        exit.Tick += (_, _) =>
+        {
+            exit.Stop();
+            MenuItem(tray, "_menuItem1").PerformClick();
+        };
+        using var guard = new System.Windows.Forms.Timer { Interval = 10000 };
+        guard.Tick += (_, _) =>
+        {
+            timedOut = true;
+            tray.Close();
+        };
+        exit.Start();
+        guard.Start();
+
+        Application.Run(tray);
+        // As Program's using does; an icon left to its finalizer crashes or hangs Mono's exit.
+        tray.Dispose();
+
+        Assert.False(timedOut);
+        Assert.True(iconReleased);
+    }
 }

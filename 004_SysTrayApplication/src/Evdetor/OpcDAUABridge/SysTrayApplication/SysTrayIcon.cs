@@ -236,9 +236,11 @@ public class SysTrayIcon : Form
     /// </summary>
     protected override void Dispose(bool disposing)
     {
-        // Releases the container, and with it the notify icon, only on explicit disposal.
+        // Releases the container, and with it the notify icon, only on explicit disposal. Mono's
+        // NotifyIcon does not join the container it is given, so the icon is released itself too.
         if(disposing && (components is not null))
         {
+            notifyIcon1.Dispose();
             components.Dispose();
         }
 
