@@ -237,7 +237,7 @@ public class SysTrayIcon : Form
     protected override void Dispose(bool disposing)
     {
         // Releases the container, and with it the notify icon, only on explicit disposal. Mono's
-        // NotifyIcon does not join the container it is given, so the icon is released itself too.
+        // NotifyIcon does not join the container it is given, so the icon is disposed here as well.
         if(disposing && (components is not null))
         {
             notifyIcon1.Dispose();
