@@ -3,7 +3,11 @@ using AutoMapper;
 using Evdetor.OpcDAUABridge.Api.Models;
 using Evdetor.OpcDAUABridge.Domain.Entities;
 using Evdetor.OpcDAUABridge.Domain.Enums.Helpers;
+using Microsoft.AspNetCore.Hosting.Server;
+using Microsoft.AspNetCore.Hosting.Server.Features;
 using Microsoft.Extensions.DependencyInjection;
+using OpenQA.Selenium;
+using OpenQA.Selenium.Chrome;
 
 namespace Evdetor.OpcDAUABridge.Tests;
 
@@ -90,6 +94,47 @@ public class ConfigurationPageTests : IDisposable
         Assert.Equal(2, upload.Split("<li>").Length - 1);
         Assert.Contains("var file = \"server.pfx\";", upload);
         Assert.Contains("server.pfx<br />", await _client.GetStringAsync("/Home/LoadTrustModeConfigDetailsPage?certificateType=2"));
+    }
+
+    [Fact]
+    public void SaveOnThePageSendsNoFileThatItsChecksRefuse()
+    {
+        using var factory = new ServiceFactory();
+        factory.UseKestrel(0);
+        factory.StartServer();
+        var options = new ChromeOptions { BinaryLocation = "/usr/bin/chromium" };
+        options.AddArguments("--headless", "--no-sandbox", "--window-size=1280,1600");
+        using var browser = new ChromeDriver(ChromeDriverService.CreateDefaultService("/usr/bin", "chromedriver"), options);
+        browser.Manage().Timeouts().ImplicitWait = TimeSpan.FromSeconds(10);
+        browser.Navigate().GoToUrl(factory.Services.GetRequiredService<IServer>().Features.Get<IServerAddressesFeature>()!.Addresses.First());
+        browser.ExecuteScript("window.sent = 0; $(document).ajaxSend(() => sent++);");
+        foreach(var name in new[] { "root.crt", "root.txt", "root.crl", "server.key" })
+        {
+            File.WriteAllText(Path.Combine(factory.Folder, name), name);
+        }
+
+        // A CRL file that the upload panel refuses is not sent; once corrected, Save stores it.
+        browser.FindElement(By.Id("clientCertificateFile")).SendKeys(Path.Combine(factory.Folder, "root.crt"));
+        browser.FindElement(By.Id("clientKeyFile")).SendKeys(Path.Combine(factory.Folder, "root.txt"));
+        browser.FindElement(By.Id("btnSubmitClientCert")).Click();
+        Assert.Equal(0L, browser.ExecuteScript("return sent;"));
+
+        browser.FindElement(By.Id("clientKeyFile")).SendKeys(Path.Combine(factory.Folder, "root.crl"));
+        browser.FindElement(By.Id("btnSubmitClientCert")).Click();
+        browser.FindElement(By.XPath("//*[.='Configuration Updated Successfully.']"));
+        Assert.Equal(["root.crl"], Directory.GetFiles(Path.Combine(factory.Folder, "Certificates", "Crl")).Select(Path.GetFileName));
+
+        // A changed certificate type re-renders the certificate panel; its file checks still run.
+        browser.FindElement(By.ClassName("swal2-confirm")).Click();
+        Assert.True(SpinWait.SpinUntil(() => (bool)browser.ExecuteScript("return !document.querySelector('.swal2-container');"), 10000));
+        browser.FindElement(By.Id("clientCertFilesListBottom"));
+        browser.FindElement(By.CssSelector("#certificateType option[value='3']")).Click();
+        browser.FindElement(By.CssSelector("#serverKeyFileRow[style*='flex']"));
+        browser.FindElement(By.Id("serverCertificateFile")).SendKeys(Path.Combine(factory.Folder, "root.txt"));
+        browser.FindElement(By.Id("serverKeyFile")).SendKeys(Path.Combine(factory.Folder, "server.key"));
+        browser.FindElement(By.Id("btnSubmitClientCert")).Click();
+        Assert.True(browser.FindElement(By.ClassName("serverCertfileTypeError")).Displayed);
+        Assert.Equal(false, browser.ExecuteScript("return Swal.isVisible();"));
     }
 
     [Fact]

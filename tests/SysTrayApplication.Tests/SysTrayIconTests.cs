@@ -13,10 +13,15 @@ public class SysTrayIconTests
     public void StartAndStopActOnTheServiceAndTheStatusLoopFollows()
     {
         using var registry = new TrayRegistry(new() { ["ServiceName"] = TrayRegistry.ServiceName });
-        Environment.CurrentDirectory = AppContext.BaseDirectory;
+        // Started from another folder, as at logon; the icon is found beside the program.
+        Environment.CurrentDirectory = Path.GetTempPath();
         using var tray = new SysTrayIcon();
         var stop = MenuItem(tray, "_menuItem4");
         var start = MenuItem(tray, "_menuItem5");
+        // The menu items belong to the message loop's thread, so the status loop changes them there.
+        var threads = new HashSet<int>();
+        stop.EnabledChanged += (_, _) => threads.Add(Environment.CurrentManagedThreadId);
+        start.EnabledChanged += (_, _) => threads.Add(Environment.CurrentManagedThreadId);
         using var service = new ServiceController(TrayRegistry.ServiceName);
 
         Assert.True(TrayRegistry.WaitFor(() => start.Enabled && !stop.Enabled));
@@ -27,12 +32,12 @@ public class SysTrayIconTests
         stop.PerformClick();
         Assert.Equal(ServiceControllerStatus.Stopped, service.Status);
         Assert.True(TrayRegistry.WaitFor(() => start.Enabled && !stop.Enabled));
+        Assert.Equal([Environment.CurrentManagedThreadId], threads);
     }
 
     [Fact]
     public void ExitEndsTheMessageLoopAndDisposingReleasesTheIcon()
     {
-        Environment.CurrentDirectory = AppContext.BaseDirectory;
         var tray = new SysTrayIcon();
         var iconReleased = false;
         ((NotifyIcon)typeof(SysTrayIcon).GetField("notifyIcon1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(tray)).Disposed += (_, _) => iconReleased = true;

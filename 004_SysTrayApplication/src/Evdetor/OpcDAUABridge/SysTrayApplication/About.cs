@@ -261,7 +261,7 @@ public partial class About : Form
 
     /// <summary>
     /// Opens the service URL through the shell, so the default handler for the URL opens it;
-    /// exceptions from the launch are caught here.
+    /// exceptions from the launch are caught and logged here.
     /// </summary>
     private void LnkStatusPage_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
     {
@@ -278,7 +278,7 @@ public partial class About : Form
         }
         catch(Exception ex)
         {
-            ex.ToString();
+            _logger.Error(ex, "Opening the status page failed");
         }
     }
 }

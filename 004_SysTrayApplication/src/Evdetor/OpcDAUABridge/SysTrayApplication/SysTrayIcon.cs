@@ -2,10 +2,10 @@
  * Keeps a tray icon with a context menu, hosted by a hidden, minimized form that owns the message
  * loop. The constructor reads the service name and runs the designer layout. It then calls
  * CreateNotifyicon, which assigns a new container and a notify icon carrying the menu, and starts
- * a background loop. Every five seconds that loop enables either the stop or the start item to
- * match the service state. The start and stop items act on the Windows service through
- * ServiceController. The info item opens the shared About dialog, and the exit item ends the
- * message loop.
+ * a loop on the message loop's thread. Every five seconds that loop enables either the stop or
+ * the start item to match the service state. The start and stop items act on the Windows service
+ * through ServiceController. The info item opens the shared About dialog, and the exit item ends
+ * the message loop.
  */
 using System.ServiceProcess;
 using Evdetor.OpcDAUABridge.Domain.Helpers;
@@ -39,15 +39,16 @@ public class SysTrayIcon : Form
         _serviceName = DaUaBridgeConfig.GetServiceName();
         InitializeComponent();
         CreateNotifyicon();
-        // Runs the status loop on the thread pool, so the constructor returns and Application.Run
-        // can start.
-        _ = Task.Run(StartCheckRunningStatus);
+        // Starts the status loop on this thread: it returns at its first wait, so Application.Run
+        // can start, and resumes on the message loop, which owns the menu items.
+        _ = StartCheckRunningStatus();
     }
 
     /// <summary>
     /// Finds the service by name on each pass. If it is running, Stop is enabled and Start
     /// disabled; any other state does the reverse. If the service isn't installed, both items keep
-    /// their current state and a console line is written.
+    /// their current state and a console line is written, as is a failed lookup, and the next pass
+    /// tries again.
     /// </summary>
     private async Task StartCheckRunningStatus()
     {
@@ -56,21 +57,27 @@ public class SysTrayIcon : Form
         {
             while(!_tokenSource.IsCancellationRequested)
             {
-
-                var service = ServiceController.GetServices().ToList().Find(s => s.ServiceName == _serviceName);
-                if(service is null)
+                try
                 {
-                    Console.WriteLine("DaUa Bridge Service is not installed..");
+                    var service = ServiceController.GetServices().ToList().Find(s => s.ServiceName == _serviceName);
+                    if(service is null)
+                    {
+                        Console.WriteLine("DaUa Bridge Service is not installed..");
+                    }
+                    else if(service.Status == ServiceControllerStatus.Running)
+                    {
+                        _menuItem4.Enabled = true;
+                        _menuItem5.Enabled = false;
+                    }
+                    else
+                    {
+                        _menuItem4.Enabled = false;
+                        _menuItem5.Enabled = true;
+                    }
                 }
-                else if(service.Status == ServiceControllerStatus.Running)
+                catch(Exception ex)
                 {
-                    _menuItem4.Enabled = true;
-                    _menuItem5.Enabled = false;
-                }
-                else
-                {
-                    _menuItem4.Enabled = false;
-                    _menuItem5.Enabled = true;
+                    Console.WriteLine(ex.ToString());
                 }
 
                 // The delay takes no token, so a cancel is seen only at the next loop check.
@@ -93,6 +100,9 @@ public class SysTrayIcon : Form
     /// </summary>
     private void CreateNotifyicon()
     {
+        // Releases the designer's container and notify icon, which this method replaces.
+        notifyIcon1.Dispose();
+        components.Dispose();
         // The notify icon is added to this container, so Dispose releases it with the form.
         components = new System.ComponentModel.Container();
 
@@ -137,7 +147,7 @@ public class SysTrayIcon : Form
         //item for the notify icon
         notifyIcon1 = new NotifyIcon(components)
         {
-            Icon = new Icon("Icon.ico"),
+            Icon = new Icon(Path.Combine(AppContext.BaseDirectory, "Icon.ico")),
             ContextMenuStrip = _contextMenu1,
             Text = SysTrayConstants.NotifyIconTooltip,
             Visible = true //lets be sure to show the icon in the systray
