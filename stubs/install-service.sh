@@ -6,7 +6,7 @@
 set -e
 root=$(cd "$(dirname "$0")/.." && pwd)
 url=${1:-http://127.0.0.1:5080}
-api=$root/001_AspNetCoreGeneratedDocument
+api=$root/Evdetor.OpcDAUABridge.Api
 registry=/etc/mono/registry/LocalMachine
 
 # write_values FOLDER NAME=VALUE...: the key's string values, in Mono's values.xml format.

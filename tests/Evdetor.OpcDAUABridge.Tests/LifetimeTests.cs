@@ -14,7 +14,7 @@ public class LifetimeTests
     public async Task AChangedCertificateTypeEndsTheServiceAfterLoggingIt()
     {
         var testOutput = AppContext.BaseDirectory;
-        var apiFolder = Path.GetFullPath(Path.Combine(testOutput, "..", "..", "..", "..", "..", "001_AspNetCoreGeneratedDocument"));
+        var apiFolder = Path.GetFullPath(Path.Combine(testOutput, "..", "..", "..", "..", "..", "Evdetor.OpcDAUABridge.Api"));
         var apiOutput = Path.Combine(apiFolder, "bin", new DirectoryInfo(testOutput).Parent!.Name, "net10.0", "Evdetor.OpcDAUABridge.Api.dll");
         var folder = Directory.CreateTempSubdirectory().FullName;
         var listener = new TcpListener(IPAddress.Loopback, 0);

@@ -8,7 +8,7 @@ public class ProgramTests
     /// The tray's output folder: its build puts there the copy of Mono's runtime named after it,
     /// which the README starts the tray through.
     /// </summary>
-    private static readonly string TrayFolder = Path.GetFullPath(Path.Combine(AppContext.BaseDirectory, "..", "..", "..", "..", "..", "004_SysTrayApplication", "bin", new DirectoryInfo(AppContext.BaseDirectory).Parent.Name, "net48"));
+    private static readonly string TrayFolder = Path.GetFullPath(Path.Combine(AppContext.BaseDirectory, "..", "..", "..", "..", "..", "SysTrayApplication", "bin", new DirectoryInfo(AppContext.BaseDirectory).Parent.Name, "net48"));
 
     private static Process StartCopy() =>
         Process.Start(new ProcessStartInfo(Path.Combine(TrayFolder, "Evdetor.OpcDaUaBridge.SysTrayApplication"), "Evdetor.OpcDaUaBridge.SysTrayApplication.exe")
