@@ -16,8 +16,8 @@ public class SysTrayIconTests
         // Started from another folder, as at logon; the icon is found beside the program.
         Environment.CurrentDirectory = Path.GetTempPath();
         using var tray = new SysTrayIcon();
-        var stop = MenuItem(tray, "_menuItem4");
-        var start = MenuItem(tray, "_menuItem5");
+        var stop = MenuItem(tray, "_stopMenuItem");
+        var start = MenuItem(tray, "_startMenuItem");
         // The menu items belong to the message loop's thread, so the status loop changes them there.
         var threads = new HashSet<int>();
         stop.EnabledChanged += (_, _) => threads.Add(Environment.CurrentManagedThreadId);
@@ -46,7 +46,7 @@ public class SysTrayIconTests
         exit.Tick += (_, _) =>
         {
             exit.Stop();
-            MenuItem(tray, "_menuItem1").PerformClick();
+            MenuItem(tray, "_exitMenuItem").PerformClick();
         };
         using var guard = new System.Windows.Forms.Timer { Interval = 10000 };
         guard.Tick += (_, _) =>

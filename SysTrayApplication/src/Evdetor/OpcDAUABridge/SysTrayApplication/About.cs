@@ -157,14 +157,14 @@ public partial class About : Form
 
         try
         {
-            var serviceRunStatus = GetserviceStatus(DaUaBridgeConfig.GetServiceName());
+            var serviceRunStatus = GetServiceStatus(DaUaBridgeConfig.GetServiceName());
 
             txtServiceHealth.Text = serviceRunStatus;
             if(serviceRunStatus == "Running")
             {                
-                var opcConnerStatus = await client.GetStringAsync(apiURL + "/api/Health/GetTankServerHealthStatus");
+                var opcConnectorStatus = await client.GetStringAsync(apiURL + "/api/Health/GetTankServerHealthStatus");
 
-                txtOpcConnectorHealth.Text = opcConnerStatus;
+                txtOpcConnectorHealth.Text = opcConnectorStatus;
 
                 var uaServerStatus = await client.GetStringAsync(apiURL + "/api/Health/GetUaServerHealthStatus");
 
@@ -201,11 +201,11 @@ public partial class About : Form
     /// "Running", so that exact string matters. A read failure returns the exception message as the
     /// status.
     /// </summary>
-    public static string GetserviceStatus(string servicename)
+    public static string GetServiceStatus(string serviceName)
     {
-        if(IsServiceInstalled(servicename))
+        if(IsServiceInstalled(serviceName))
         {
-            var sc = new ServiceController(servicename);
+            var sc = new ServiceController(serviceName);
             try
             {
                 return sc.Status switch

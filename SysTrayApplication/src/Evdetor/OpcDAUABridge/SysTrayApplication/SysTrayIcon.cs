@@ -1,7 +1,7 @@
 /*
  * Keeps a tray icon with a context menu, hosted by a hidden, minimized form that owns the message
  * loop. The constructor reads the service name and runs the designer layout. It then calls
- * CreateNotifyicon, which assigns a new container and a notify icon carrying the menu, and starts
+ * CreateNotifyIcon, which assigns a new container and a notify icon carrying the menu, and starts
  * a loop on the message loop's thread. Every five seconds that loop enables either the stop or
  * the start item to match the service state. The start and stop items act on the Windows service
  * through ServiceController. The info item opens the shared About dialog, and the exit item ends
@@ -15,15 +15,12 @@ namespace Evdetor.OpcDaUaBridge.SysTrayApplication;
 
 public class SysTrayIcon : Form
 {
-    /// <summary>
-    /// Item 1 exits, 2 opens About, 3 is the separator, 4 stops the service and 5 starts it.
-    /// </summary>
-    private ContextMenuStrip _contextMenu1;
-    private ToolStripMenuItem _menuItem1;
-    private ToolStripMenuItem _menuItem2;
-    private ToolStripSeparator _menuItem3;
-    private ToolStripMenuItem _menuItem4;
-    private ToolStripMenuItem _menuItem5;
+    private ContextMenuStrip _contextMenu;
+    private ToolStripMenuItem _exitMenuItem;
+    private ToolStripMenuItem _aboutMenuItem;
+    private ToolStripSeparator _separator;
+    private ToolStripMenuItem _stopMenuItem;
+    private ToolStripMenuItem _startMenuItem;
 
     private CancellationTokenSource _tokenSource;
     /// <summary>
@@ -38,7 +35,7 @@ public class SysTrayIcon : Form
     {
         _serviceName = DaUaBridgeConfig.GetServiceName();
         InitializeComponent();
-        CreateNotifyicon();
+        CreateNotifyIcon();
         // Starts the status loop on this thread: it returns at its first wait, so Application.Run
         // can start, and resumes on the message loop, which owns the menu items.
         _ = StartCheckRunningStatus();
@@ -66,13 +63,13 @@ public class SysTrayIcon : Form
                     }
                     else if(service.Status == ServiceControllerStatus.Running)
                     {
-                        _menuItem4.Enabled = true;
-                        _menuItem5.Enabled = false;
+                        _stopMenuItem.Enabled = true;
+                        _startMenuItem.Enabled = false;
                     }
                     else
                     {
-                        _menuItem4.Enabled = false;
-                        _menuItem5.Enabled = true;
+                        _stopMenuItem.Enabled = false;
+                        _startMenuItem.Enabled = true;
                     }
                 }
                 catch(Exception ex)
@@ -98,7 +95,7 @@ public class SysTrayIcon : Form
     /// This method adds a notifyicon to the tray
     /// It also contructs a context menu and add it to this notify icon
     /// </summary>
-    private void CreateNotifyicon()
+    private void CreateNotifyIcon()
     {
         // Releases the designer's container and notify icon, which this method replaces.
         notifyIcon1.Dispose();
@@ -106,49 +103,49 @@ public class SysTrayIcon : Form
         // The notify icon is added to this container, so Dispose releases it with the form.
         components = new System.ComponentModel.Container();
 
-        _menuItem1 = new ToolStripMenuItem //Exit the tray application
+        _exitMenuItem = new ToolStripMenuItem //Exit the tray application
         {
             ImageIndex = 0,
             Text = SysTrayConstants.ExitTrayApp
         };
-        _menuItem1.Click += MenuItem1_Click;
+        _exitMenuItem.Click += ExitMenuItem_Click;
 
-        _menuItem2 = new ToolStripMenuItem //Status/Info Cert
+        _aboutMenuItem = new ToolStripMenuItem //Status/Info Cert
         {
             ImageIndex = 1,
             Text = SysTrayConstants.OPCUAConnector
 
         };
-        _menuItem2.Click += MenuItem2_Click;
+        _aboutMenuItem.Click += AboutMenuItem_Click;
 
-        _menuItem3 = new ToolStripSeparator();
+        _separator = new ToolStripSeparator();
 
-        _menuItem4 = new ToolStripMenuItem
+        _stopMenuItem = new ToolStripMenuItem
         {
             ImageIndex = 4,
             Text = SysTrayConstants.StopUAConnector
         };
-        _menuItem4.Click += MenuItem4_Click;
+        _stopMenuItem.Click += StopMenuItem_Click;
 
-        _menuItem5 = new ToolStripMenuItem
+        _startMenuItem = new ToolStripMenuItem
         {
             ImageIndex = 3,
             Text = SysTrayConstants.StartUAConnector
         };
-        _menuItem5.Click += MenuItem5_Click;
+        _startMenuItem.Click += StartMenuItem_Click;
 
         //setup the context menu
-        _contextMenu1 = new ContextMenuStrip();
+        _contextMenu = new ContextMenuStrip();
         // The order of these calls gives the menu as start, stop, separator, about, exit.
-        _contextMenu1.Items.AddRange(new ToolStripMenuItem[] { _menuItem5, _menuItem4 });
-        _contextMenu1.Items.Add(_menuItem3);
-        _contextMenu1.Items.AddRange(new ToolStripMenuItem[] { _menuItem2, _menuItem1 });
+        _contextMenu.Items.AddRange(new ToolStripMenuItem[] { _startMenuItem, _stopMenuItem });
+        _contextMenu.Items.Add(_separator);
+        _contextMenu.Items.AddRange(new ToolStripMenuItem[] { _aboutMenuItem, _exitMenuItem });
 
         //item for the notify icon
         notifyIcon1 = new NotifyIcon(components)
         {
             Icon = new Icon(Path.Combine(AppContext.BaseDirectory, "Icon.ico")),
-            ContextMenuStrip = _contextMenu1,
+            ContextMenuStrip = _contextMenu,
             Text = SysTrayConstants.NotifyIconTooltip,
             Visible = true //lets be sure to show the icon in the systray
         };
@@ -157,7 +154,7 @@ public class SysTrayIcon : Form
     /// <summary>
     /// Shuts down the sample tray application
     /// </summary>
-    private void MenuItem1_Click(object? sender, EventArgs e)
+    private void ExitMenuItem_Click(object? sender, EventArgs e)
     {
         // Ends the message loop, so Application.Run in Main returns and the using there disposes
         // this form and its notify icon.
@@ -165,7 +162,7 @@ public class SysTrayIcon : Form
     }
 
     //Opens if About box is not already open
-    private void MenuItem2_Click(object? sender, EventArgs e)
+    private void AboutMenuItem_Click(object? sender, EventArgs e)
     {
         // Instance stays null until Instances builds the form and is reset in About.OnClosed, so a
         // click while the dialog is open does nothing; ShowDialog blocks until the window closes.
@@ -177,7 +174,7 @@ public class SysTrayIcon : Form
     }
 
     //press this to stop the 'windows service'
-    private void MenuItem4_Click(object? sender, EventArgs e)
+    private void StopMenuItem_Click(object? sender, EventArgs e)
     {
         //check if the service is installed
         try
@@ -210,7 +207,7 @@ public class SysTrayIcon : Form
     }
 
     //press this to start the 'windows service'
-    private void MenuItem5_Click(object? sender, EventArgs e)
+    private void StartMenuItem_Click(object? sender, EventArgs e)
     {
         //check if the service is installed
         try
