@@ -72,7 +72,7 @@ namespace AspNetCoreGeneratedDocument
             BeginWriteAttribute("style", " style=\"", 2027, "\"", 2156, 1);
 #nullable restore
 #line 46 "D:\uab-connector\Evdetor.OpcDAUABridge.Api\Views\Home\_CertificateConfiguration.cshtml"
-WriteAttributeValue("", 2035, Model.CertificateConfigModel.CertificateType == 3u ? "display:flex" : "display:none", 2035, 121, false);
+WriteAttributeValue("", 2035, Model.CertificateConfigModel.CertificateType == (uint)CertificateTypes.CaSignedWithKey ? "display:flex" : "display:none", 2035, 121, false);
 
 #line default
 #line hidden
