@@ -9,7 +9,7 @@ public class User
     public int Id { get; set; }
 }
 
-public class BackupRetoreConfigration
+public class BackupRestoreConfiguration
 {
     public int Id { get; set; }
 }

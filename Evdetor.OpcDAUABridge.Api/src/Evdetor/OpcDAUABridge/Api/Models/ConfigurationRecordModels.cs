@@ -9,7 +9,7 @@ public class UserModel
     public int Id { get; set; }
 }
 
-public class BackupRetoreConfigrationModel
+public class BackupRestoreConfigurationModel
 {
     public int Id { get; set; }
 }

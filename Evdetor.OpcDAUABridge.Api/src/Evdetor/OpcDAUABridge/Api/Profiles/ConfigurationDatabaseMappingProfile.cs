@@ -17,7 +17,7 @@ public class ConfigurationDatabaseMappingProfile : Profile
         CreateMap<UserModel, User>().ReverseMap();
         CreateMap<TrustModeConfigModel, TrustModeConfiguration>().ReverseMap();
         CreateMap<CertificateConfigModel, CertificateConfiguration>().ReverseMap();
-        CreateMap<BackupRetoreConfigrationModel, BackupRetoreConfigration>().ReverseMap();
+        CreateMap<BackupRestoreConfigurationModel, BackupRestoreConfiguration>().ReverseMap();
         CreateMap<SecuritySettingsModel, SecuritySettingsConfiguration>().ReverseMap();
         CreateMap<ServerRestartLogModel, ServerRestartLog>().ReverseMap();
     }
